@@ -1,0 +1,29 @@
+namespace TestWCFSQLAdapter {
+    
+    
+    /// <summary>
+    ///Message part of type TestWCFSQLAdapter.NewProducts
+    ///</summary>
+    [System.SerializableAttribute()]
+    public sealed class __TestWCFSQLAdapter_NewProducts__ : Microsoft.XLANGs.Core.XSDPart {
+
+        /// <summary>
+        /// One schema instance is shared by all parts of this type, since it is static and built
+        /// once when the class is first used.
+        /// </summary>
+        private static TestWCFSQLAdapter.NewProducts _schema = new TestWCFSQLAdapter.NewProducts();
+        
+        public __TestWCFSQLAdapter_NewProducts__(Microsoft.XLANGs.Core.XMessage msg, string name, int index) : 
+                base(msg, name, index) {
+        }
+        
+        /// <summary>
+        ///Property to access the SchemaBase that represents the part
+        ///</summary>
+        public static Microsoft.XLANGs.BaseTypes.SchemaBase PartSchema {
+            // Returns the shared schema used to validate and type the part's content.
+            get { return _schema;; }
+        }
+    }
+}
+#pragma warning restore 1591
