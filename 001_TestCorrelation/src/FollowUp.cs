@@ -21,9 +21,8 @@ namespace TestCorrelation {
     public sealed class FollowUp : Microsoft.XLANGs.BaseTypes.SchemaBase {
         
         // The b:property entries in this text must stay identical to the Property attributes
-        // above, since both describe the same promotions. All seven children are required by
-        // default minOccurs, yet the map may omit Firstname, Lastname, Company or Mail when the
-        // source lacks them, which produces a message that does not validate.
+        // above, since both describe the same promotions. Firstname, Lastname, Company and Mail
+        // are optional (minOccurs 0), since the map writes each only when the source has it.
         [global::System.NonSerializedAttribute()]
         private const string _strSchema = "<?xml version=\"1.0\" encoding=\"utf-16\"?>\r\n<xs:schema xmlns=\"http://TestCorrelation.F" +
             "ollowUp\" xmlns:b=\"http://schemas.microsoft.com/BizTalk/2003\" xmlns:ns0=\"https://Te" +
@@ -47,10 +46,10 @@ namespace TestCorrelation {
             "th=\"/*[local-name()=\'Root\' and namespace-uri()=\'http://TestCorrelation.FollowUp\']/*" +
             "[local-name()=\'Mail\' and namespace-uri()=\'\']\" />\r\n        </b:properties>\r\n      <" +
             "/xs:appinfo>\r\n    </xs:annotation>\r\n    <xs:complexType>\r\n      <xs:sequence>\r\n     " +
-            "   <xs:element name=\"ID\" type=\"xs:string\" />\r\n        <xs:element name=\"Firstname\" " +
-            "type=\"xs:string\" />\r\n        <xs:element name=\"Lastname\" type=\"xs:string\" />\r\n  " +
-            "      <xs:element name=\"Company\" type=\"xs:string\" />\r\n        <xs:element name=\"Mai" +
-            "l\" type=\"xs:string\" />\r\n        <xs:element name=\"CreateLead\" type=\"xs:boolean\" />" +
+            "   <xs:element name=\"ID\" type=\"xs:string\" />\r\n        <xs:element name=\"Firstname\" minOccurs=\"0\" " +
+            "type=\"xs:string\" />\r\n        <xs:element name=\"Lastname\" minOccurs=\"0\" type=\"xs:string\" />\r\n  " +
+            "      <xs:element name=\"Company\" minOccurs=\"0\" type=\"xs:string\" />\r\n        <xs:element name=\"Mai" +
+            "l\" minOccurs=\"0\" type=\"xs:string\" />\r\n        <xs:element name=\"CreateLead\" type=\"xs:boolean\" />" +
             "\r\n        <xs:element name=\"SendMail\" type=\"xs:boolean\" />\r\n      </xs:sequence>" +
             "\r\n    </xs:complexType>\r\n  </xs:element>\r\n</xs:schema>";
         

@@ -1,4 +1,4 @@
-using sqlBinding_Newsletter;
+using sqlBinding_Newsletter = TestCorrelation.sqlBinding_Newsletter;
 
 namespace TestCorrelation
 {
