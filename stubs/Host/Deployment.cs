@@ -38,12 +38,8 @@ namespace Host {
             return schema.RootNodes.Select(r => schema.TargetNamespace.Length == 0 ? r : schema.TargetNamespace + "#" + r);
         }
 
-        public static IEnumerable<Type> Schemas {
-            get { return Types.Where(t => t.IsSubclassOf(typeof(SchemaBase)) && !t.IsAbstract); }
-        }
-
-        public static IEnumerable<Type> MessageClasses {
-            get { return Types.Where(t => Attribute<MessageTypeAttribute>(t) != null); }
+        public static bool IsSchema(Type type) {
+            return type.IsSubclassOf(typeof(SchemaBase)) && !type.IsAbstract;
         }
 
         public static SchemaBase NewSchema(Type schemaClass) {

@@ -40,7 +40,7 @@ namespace Host {
             foreach (var assembly in Deployment.Parts) {
                 output.WriteLine(assembly.GetName().Name);
                 Type[] types = assembly.GetTypes().OrderBy(t => t.FullName).ToArray();
-                foreach (Type type in types.Where(t => Deployment.Schemas.Contains(t))) {
+                foreach (Type type in types.Where(Deployment.IsSchema)) {
                     SchemaBase schema = Deployment.NewSchema(type);
                     try {
                         output.WriteLine("  schema {0}: {1} (with imports, {2} schemas)", type.FullName, string.Join(" ", Deployment.MessageTypesOf(schema)), schema.SchemaSet.Count);
@@ -87,8 +87,8 @@ namespace Host {
         /// </summary>
         public static int Receive(XmlDocument document, TextWriter output) {
             string messageType = Deployment.MessageTypeOf(document);
-            Type messageClass = Deployment.MessageClasses.FirstOrDefault(t => Deployment.MessageTypeOf(t) == messageType);
-            Type schemaClass = Deployment.Schemas.FirstOrDefault(t => Deployment.Attribute<SchemaAttribute>(t) != null
+            Type messageClass = Deployment.Types.FirstOrDefault(t => Deployment.Attribute<MessageTypeAttribute>(t) != null && Deployment.MessageTypeOf(t) == messageType);
+            Type schemaClass = Deployment.Types.FirstOrDefault(t => Deployment.IsSchema(t) && Deployment.Attribute<SchemaAttribute>(t) != null
                 && Deployment.MessageTypesOf(Deployment.NewSchema(t)).Contains(messageType));
             if (messageClass == null && schemaClass == null) {
                 output.WriteLine("refused: no deployed message type is {0}", messageType);

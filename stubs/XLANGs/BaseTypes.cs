@@ -30,10 +30,8 @@ namespace Microsoft.XLANGs.BaseTypes {
     public sealed class SchemaAttribute : Attribute {
         public SchemaAttribute(string targetNamespace, string rootElementName) {
             TargetNamespace = targetNamespace;
-            RootElementName = rootElementName;
         }
         public string TargetNamespace { get; private set; }
-        public string RootElementName { get; private set; }
     }
 
     [AttributeUsage(AttributeTargets.Class)]
@@ -80,7 +78,6 @@ namespace Microsoft.XLANGs.BaseTypes {
     [AttributeUsage(AttributeTargets.Class)]
     public sealed class MessageTypeAttribute : Attribute {
         public MessageTypeAttribute(EXLangSAccess access, EXLangSMessageInfo info, string name) {
-            Name = name;
         }
         public MessageTypeAttribute(EXLangSAccess access, EXLangSMessageInfo info, string name, Type[] types, string[] parts, Type[] partTypes, int version, string msgGlobalID)
             : this(access, info, name) {
@@ -90,7 +87,6 @@ namespace Microsoft.XLANGs.BaseTypes {
             Version = version;
             MsgGlobalID = msgGlobalID;
         }
-        public string Name { get; private set; }
         public Type[] Types { get; set; }
         public string[] Parts { get; set; }
         public Type[] PartTypes { get; set; }
@@ -317,13 +313,9 @@ namespace Microsoft.XLANGs.BaseTypes {
     [Serializable]
     public abstract class XLANGPart {
         protected XLANGPart(Microsoft.XLANGs.Core.XMessage msg, string name, int index) {
-            Message = msg;
             Name = name;
-            Index = index;
         }
-        public Microsoft.XLANGs.Core.XMessage Message { get; private set; }
         public string Name { get; private set; }
-        public int Index { get; private set; }
         /// <summary>The schema the part's content is validated against.</summary>
         public abstract SchemaBase Schema { get; }
         public abstract void LoadFrom(object source);
