@@ -166,11 +166,8 @@ namespace Host {
             var session = new BTXSession();
             session.Transmit = (port, operation, message) => {
                 var body = (XmlDocument)message.Parts[0].RetrieveAs(typeof(XmlDocument));
-                if (operation.Flow == OperationFlow.RequestResponse && port.Field.FieldType.Name.StartsWith("TableOp_")) {
-                    return new Envelope(sql.Execute(body));
-                }
                 if (operation.Flow == OperationFlow.RequestResponse) {
-                    throw new InvalidOperationException("no adapter is bound to port " + port.Name);
+                    return new Envelope(sql.Execute(body));
                 }
                 output.WriteLine("sent on {0}.{1}:", port.Name, operation.Name);
                 output.WriteLine(Show(body));
@@ -178,7 +175,7 @@ namespace Host {
             };
             try {
                 var service = (BTXService)Activator.CreateInstance(type, Guid.NewGuid(), session, new BTXEvents());
-                PortInfo activationPort = ((PortInfo[])service.PortInformation).First(p => p.Name == activation.PortName);
+                PortInfo activationPort = service.PortInformation.First(p => p.Name == activation.PortName);
                 session.Post(activationPort.PortId, new Envelope(document), service);
                 service.Run();
                 if (!service.Completed) {
