@@ -6,6 +6,7 @@ namespace Host {
     using System.Reflection;
     using System.Xml;
     using Microsoft.XLANGs.BaseTypes;
+    using Microsoft.XLANGs.Core;
 
     public static class Deployment {
         // The part assemblies that the host references, in deployment order.
@@ -25,8 +26,11 @@ namespace Host {
 
         /// <summary>A document's message type: <c>namespace#root</c>, or the root alone where it has no namespace.</summary>
         public static string MessageTypeOf(XmlDocument document) {
-            XmlElement root = document.DocumentElement;
-            return root.NamespaceURI.Length == 0 ? root.LocalName : root.NamespaceURI + "#" + root.LocalName;
+            return MessageType(document.DocumentElement.NamespaceURI, document.DocumentElement.LocalName);
+        }
+
+        private static string MessageType(string targetNamespace, string root) {
+            return targetNamespace.Length == 0 ? root : targetNamespace + "#" + root;
         }
 
         public static string MessageTypeOf(Type messageClass) {
@@ -35,7 +39,7 @@ namespace Host {
 
         /// <summary>The schema's roots as message types.</summary>
         public static IEnumerable<string> MessageTypesOf(SchemaBase schema) {
-            return schema.RootNodes.Select(r => schema.TargetNamespace.Length == 0 ? r : schema.TargetNamespace + "#" + r);
+            return schema.RootNodes.Select(r => MessageType(schema.TargetNamespace, r));
         }
 
         public static bool IsSchema(Type type) {
@@ -50,6 +54,12 @@ namespace Host {
         public static SchemaBase MapSchema(Type map, string name) {
             return NewSchema(map.GetCustomAttributes(typeof(SchemaReferenceAttribute), false)
                 .Cast<SchemaReferenceAttribute>().First(r => r.Reference == name).Type);
+        }
+
+        /// <summary>Each correlation type with the properties it correlates on.</summary>
+        public static IEnumerable<KeyValuePair<Type, PropertyBase[]>> CorrelationTypes(IEnumerable<Type> types) {
+            return types.Where(t => t.IsSubclassOf(typeof(CorrelationType)))
+                .Select(t => new KeyValuePair<Type, PropertyBase[]>(t, (PropertyBase[])Static(t, "PropertiesList")));
         }
 
         public static object Static(Type type, string property) {

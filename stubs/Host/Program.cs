@@ -63,9 +63,8 @@ namespace Host {
                             operation.ResponseType == null ? "" : ", response " + Deployment.MessageTypeOf(operation.ResponseType));
                     }
                 }
-                foreach (Type type in types.Where(t => t.IsSubclassOf(typeof(CorrelationType)))) {
-                    var properties = (PropertyBase[])Deployment.Static(type, "PropertiesList");
-                    output.WriteLine("  correlation type {0}: {1}", type.FullName, string.Join(", ", properties.Select(p => p.Name.Namespace + "#" + p.Name.Name)));
+                foreach (var correlation in Deployment.CorrelationTypes(types)) {
+                    output.WriteLine("  correlation type {0}: {1}", correlation.Key.FullName, string.Join(", ", correlation.Value.Select(p => p.Name.Namespace + "#" + p.Name.Name)));
                 }
                 foreach (Type type in types.Where(t => t.IsSubclassOf(typeof(BTXService)))) {
                     output.WriteLine("  orchestration {0}", type.FullName);
@@ -74,7 +73,7 @@ namespace Host {
                     }
                     foreach (var subscription in type.GetCustomAttributes(typeof(StaticSubscriptionAttribute), false).Cast<StaticSubscriptionAttribute>()) {
                         output.WriteLine("    {0} subscription on {1}.{2}: {3}", subscription.Activating ? "activating" : "static", subscription.PortName, subscription.OperationName,
-                            Deployment.MessageTypeOf(Operation(type, subscription).RequestType));
+                            Deployment.MessageTypeOf(Operation(Port(type, subscription), subscription).RequestType));
                     }
                 }
             }
@@ -114,10 +113,9 @@ namespace Host {
             foreach (var property in promoted) {
                 output.WriteLine("property {0}#{1} = {2}", property.Key.Namespace, property.Key.Name, property.Value);
             }
-            foreach (Type type in Deployment.Types.Where(t => t.IsSubclassOf(typeof(CorrelationType)))) {
-                var properties = (PropertyBase[])Deployment.Static(type, "PropertiesList");
-                if (properties.All(p => promoted.ContainsKey(p.Name))) {
-                    output.WriteLine("correlation {0}: {1}", type.FullName, string.Join(";", properties.Select(p => p.Name.Name + "=" + promoted[p.Name])));
+            foreach (var correlation in Deployment.CorrelationTypes(Deployment.Types)) {
+                if (correlation.Value.All(p => promoted.ContainsKey(p.Name))) {
+                    output.WriteLine("correlation {0}: {1}", correlation.Key.FullName, string.Join(";", correlation.Value.Select(p => p.Name.Name + "=" + promoted[p.Name])));
                 }
             }
             return 0;
@@ -158,7 +156,8 @@ namespace Host {
             }
             var activation = type.GetCustomAttributes(typeof(StaticSubscriptionAttribute), false).Cast<StaticSubscriptionAttribute>().First(s => s.Activating);
             string messageType = Deployment.MessageTypeOf(document);
-            string expected = Deployment.MessageTypeOf(Operation(type, activation).RequestType);
+            PortInfo activationPort = Port(type, activation);
+            string expected = Deployment.MessageTypeOf(Operation(activationPort, activation).RequestType);
             if (messageType != expected) {
                 output.WriteLine("refused: {0} activates on {1}.{2} with {3}, not {4}", orchestration, activation.PortName, activation.OperationName, expected, messageType);
                 return 1;
@@ -175,7 +174,6 @@ namespace Host {
             };
             try {
                 var service = (BTXService)Activator.CreateInstance(type, Guid.NewGuid(), session, new BTXEvents());
-                PortInfo activationPort = service.PortInformation.First(p => p.Name == activation.PortName);
                 session.Post(activationPort.PortId, new Envelope(document), service);
                 service.Run();
                 if (!service.Completed) {
@@ -190,8 +188,11 @@ namespace Host {
             }
         }
 
-        private static OperationInfo Operation(Type orchestration, StaticSubscriptionAttribute subscription) {
-            var port = (PortInfo)((Hashtable)Deployment.Static(orchestration, "PortsInformation"))[subscription.PortName];
+        private static PortInfo Port(Type orchestration, StaticSubscriptionAttribute subscription) {
+            return (PortInfo)((Hashtable)Deployment.Static(orchestration, "PortsInformation"))[subscription.PortName];
+        }
+
+        private static OperationInfo Operation(PortInfo port, StaticSubscriptionAttribute subscription) {
             return port.Operations.First(o => o.Name == subscription.OperationName);
         }
 

@@ -11,8 +11,8 @@ namespace Host {
         private const string Tables = "http://schemas.microsoft.com/Sql/2008/05/Types/Tables/SalesLT";
         private const string Arrays = "http://schemas.microsoft.com/2003/10/Serialization/Arrays";
 
-        // SalesLT.Product: ProductNumber to ProductID.
-        private readonly Dictionary<string, long> _products = new Dictionary<string, long>();
+        // The ProductNumbers in SalesLT.Product, its unique key.
+        private HashSet<string> _productNumbers = new HashSet<string>();
         private long _identity;
 
         /// <summary>
@@ -29,18 +29,18 @@ namespace Host {
             names.AddNamespace("t", Tables);
             var numbers = request.SelectNodes("/op:Insert/op:Rows/t:Product", names).Cast<XmlNode>()
                 .Select(row => row.SelectSingleNode("t:ProductNumber", names)).Select(n => n == null ? null : n.InnerText).ToList();
-            var inserted = new HashSet<string>(_products.Keys);
+            var inserted = new HashSet<string>(_productNumbers);
             foreach (string number in numbers) {
                 if (number != null && !inserted.Add(number)) {
                     throw new InvalidOperationException(string.Format(
                         "Violation of UNIQUE KEY constraint on SalesLT.Product. Cannot insert duplicate key in object 'SalesLT.Product'. The duplicate key value is ({0}). The statement has been terminated.", number));
                 }
             }
+            _productNumbers = inserted;
             var response = new XmlDocument();
             XmlElement result = (XmlElement)response.AppendChild(response.CreateElement("InsertResponse", TableOp)).AppendChild(response.CreateElement("InsertResult", TableOp));
-            foreach (string number in numbers) {
+            for (int row = 0; row < numbers.Count; row++) {
                 _identity++;
-                if (number != null) _products[number] = _identity;
                 result.AppendChild(response.CreateElement("long", Arrays)).InnerText = _identity.ToString();
             }
             return response;

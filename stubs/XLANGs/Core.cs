@@ -257,8 +257,7 @@ namespace Microsoft.XLANGs.Core {
         }
 
         public bool PostProgressInc(Segment seg, Context ctx, int progress) {
-            seg.Progress = progress;
-            return true;
+            return PreProgressInc(seg, ctx, progress);
         }
 
         internal void Schedule(Segment seg) {
