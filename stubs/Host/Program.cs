@@ -20,10 +20,15 @@ namespace Host {
         /// <summary>Runs one command; the exit code is 0 when it succeeded.</summary>
         public static int Execute(string[] args, TextWriter output) {
             string command = args.Length > 0 ? args[0] : "";
-            if (command == "deploy" && args.Length == 1) return Deploy(output);
-            if (command == "receive" && args.Length == 2) return Receive(Load(args[1]), output);
-            if (command == "map" && args.Length == 3) return Map(args[1], Load(args[2]), output);
-            if (command == "run" && args.Length == 3) return Run(args[1], Load(args[2]), new SqlAdapter(), output);
+            try {
+                if (command == "deploy" && args.Length == 1) return Deploy(output);
+                if (command == "receive" && args.Length == 2) return Receive(Load(args[1]), output);
+                if (command == "map" && args.Length == 3) return Map(args[1], Load(args[2]), output);
+                if (command == "run" && args.Length == 3) return Run(args[1], Load(args[2]), new SqlAdapter(), output);
+            } catch (Exception e) when (e is IOException || e is XmlException) {
+                output.WriteLine("refused: {0}", e.Message);
+                return 1;
+            }
             output.WriteLine("usage: Host.exe deploy | receive FILE | map MAP FILE | run ORCHESTRATION FILE");
             return 2;
         }

@@ -17,12 +17,18 @@ namespace Host {
 
         /// <summary>
         /// Inserts each Rows/Product of an Insert in one transaction and answers its InsertResponse,
-        /// the new ids in row order. A ProductNumber already in the table fails the whole insert.
+        /// the new ids in row order. A value that does not fit its column, or a ProductNumber already
+        /// in the table, fails the whole insert.
         /// </summary>
         public XmlDocument Execute(XmlDocument request) {
             XmlElement root = request.DocumentElement;
             if (root.NamespaceURI != TableOp || root.LocalName != "Insert") {
                 throw new NotSupportedException(string.Format("the adapter has no operation {{{0}}}{1} on SalesLT.Product", root.NamespaceURI, root.LocalName));
+            }
+            // The table's column types and lengths, as the adapter's Insert schema declares them.
+            var invalid = new TestWCFSQLAdapter.sqlBinding_Product.Insert().Validate(request);
+            if (invalid.Count > 0) {
+                throw new InvalidOperationException("The statement has been terminated: " + invalid[0]);
             }
             var names = new XmlNamespaceManager(request.NameTable);
             names.AddNamespace("op", TableOp);

@@ -62,13 +62,15 @@ namespace Enterprise.Tests {
             Assert.Equal(0, Host.Program.Run("TestWCFSQLAdapter.Orchestration_1", Document(Products("FR-R01", "TT-T02")), sql, output));
             Assert.Equal(1, Host.Program.Run("TestWCFSQLAdapter.Orchestration_1", Document(Products("CH-C03", "TT-T02")), sql, output));
             Assert.Contains("The duplicate key value is (TT-T02)", output.ToString());
+            Assert.Equal(1, Host.Program.Run("TestWCFSQLAdapter.Orchestration_1", Document(Products("CH-C03").Replace("20.99", "cheap")), sql, output));
+            Assert.Contains("The string 'cheap' is not a valid Decimal value.", output.ToString());
             output = new StringWriter();
             Assert.Equal(0, Host.Program.Run("TestWCFSQLAdapter.Orchestration_1", Document(Products("CH-C03")), sql, output));
             Assert.Contains(">3</long>", output.ToString());
         }
 
         [Fact]
-        public void A_document_of_another_message_type_is_refused_by_run_map_and_receive() {
+        public void A_document_of_another_message_type_or_a_file_that_cannot_be_read_is_refused() {
             string followUp = "<ns0:Root xmlns:ns0=\"http://TestCorrelation.FollowUp\"><ID>1</ID></ns0:Root>";
             string output;
             Assert.Equal(1, HostRun.Execute(out output, "run", "TestWCFSQLAdapter.Orchestration_1", followUp));
@@ -77,6 +79,8 @@ namespace Enterprise.Tests {
             Assert.Contains("refused: http://TestCorrelation.FollowUp#Root is not the message type of the map's source TestWCFSQLAdapter.NewProducts", output);
             Assert.Equal(1, HostRun.Execute(out output, "receive", "<ns0:Products xmlns:ns0=\"http://example.org/Unknown\" />"));
             Assert.Equal("refused: no deployed message type is http://example.org/Unknown#Products", output.Trim());
+            Assert.Equal(1, HostRun.Execute(out output, "run", "TestWCFSQLAdapter.Orchestration_1", "/nonexistent/products.xml"));
+            Assert.StartsWith("refused: ", output);
         }
 
         [Fact]
